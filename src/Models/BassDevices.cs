@@ -1525,3 +1525,21 @@ public class Distortion2Device {
         }
     }
 }
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum CrossoverDeviceCrossoverType {
+    
+    LR2,
+    
+    LR4,
+    
+    LR8,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Fast FIR")]
+    FastFIR,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Steep FIR")]
+    SteepFIR,
+}

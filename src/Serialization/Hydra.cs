@@ -825,3 +825,237 @@ public class HydraDevice {
         }
     }
 }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum HydraDeviceOut1Scaling {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Fast")]
+    LogFast,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Slow")]
+    LogSlow,
+    
+    /// <remarks/>
+    Linear,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Slow")]
+    ExpSlow,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Fast")]
+    ExpFast,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum HydraDeviceOut2Scaling {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Fast")]
+    LogFast,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Slow")]
+    LogSlow,
+    
+    /// <remarks/>
+    Linear,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Slow")]
+    ExpSlow,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Fast")]
+    ExpFast,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum HydraDeviceOut3Scaling {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Fast")]
+    LogFast,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Slow")]
+    LogSlow,
+    
+    /// <remarks/>
+    Linear,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Slow")]
+    ExpSlow,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Fast")]
+    ExpFast,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum HydraDeviceOut4Scaling {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Fast")]
+    LogFast,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Slow")]
+    LogSlow,
+    
+    /// <remarks/>
+    Linear,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Slow")]
+    ExpSlow,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Fast")]
+    ExpFast,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum HydraDeviceOut5Scaling {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Fast")]
+    LogFast,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Slow")]
+    LogSlow,
+    
+    /// <remarks/>
+    Linear,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Slow")]
+    ExpSlow,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Fast")]
+    ExpFast,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum HydraDeviceOut6Scaling {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Fast")]
+    LogFast,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Slow")]
+    LogSlow,
+    
+    /// <remarks/>
+    Linear,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Slow")]
+    ExpSlow,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Fast")]
+    ExpFast,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum HydraDeviceOut7Scaling {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Fast")]
+    LogFast,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Slow")]
+    LogSlow,
+    
+    /// <remarks/>
+    Linear,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Slow")]
+    ExpSlow,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Fast")]
+    ExpFast,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum HydraDeviceOut8Scaling {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Fast")]
+    LogFast,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Slow")]
+    LogSlow,
+    
+    /// <remarks/>
+    Linear,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Slow")]
+    ExpSlow,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Fast")]
+    ExpFast,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum HydraDeviceOut9Scaling {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Fast")]
+    LogFast,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Slow")]
+    LogSlow,
+    
+    /// <remarks/>
+    Linear,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Slow")]
+    ExpSlow,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Fast")]
+    ExpFast,
+}

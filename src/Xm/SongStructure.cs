@@ -1972,4 +1972,52 @@ namespace Xrns2XMod.SongStructures
 			}
 		}
 	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	public enum RenoiseSongLastSoloedOutMode
+	{
+		
+		/// <remarks/>
+		Active,
+		
+		/// <remarks/>
+		Off,
+		
+		/// <remarks/>
+		Mute,
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	public enum EnvelopePlayMode
+	{
+		
+		/// <remarks/>
+		Points,
+		
+		/// <remarks/>
+		Lines,
+		
+		/// <remarks/>
+		Curve,
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	public enum EnvelopePolarity
+	{
+		
+		/// <remarks/>
+		Unipolar,
+		
+		/// <remarks/>
+		Bipolar,
+	}
 }

@@ -242,3 +242,27 @@ public class SequencerSendTrack {
         }
     }
 }
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum SequencerSendTrackState {
+    
+    Active,
+    
+    Off,
+    
+    Mute,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum SequencerSendTrackNoteColumnState {
+    
+    Active,
+    
+    Off,
+    
+    Mute,
+}

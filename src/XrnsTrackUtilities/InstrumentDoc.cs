@@ -1061,3 +1061,99 @@ public partial class InstrumentSampleEnvelopes {
         }
     }
 }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum InstrumentMidiOutputPropertiesInstrumentType {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("ext. MIDI")]
+    extMIDI,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("LineIn Ret")]
+    LineInRet,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("int. MIDI")]
+    intMIDI,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum InstrumentPluginRoutingMixMode {
+    
+    /// <remarks/>
+    L,
+    
+    /// <remarks/>
+    R,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("L+R")]
+    LR,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum InstrumentFilterEnvelopeLoopMode {
+    
+    /// <remarks/>
+    Off,
+    
+    /// <remarks/>
+    Forward,
+    
+    /// <remarks/>
+    Backward,
+    
+    /// <remarks/>
+    PingPong,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum InstrumentEnvelopeLfoMode {
+    
+    /// <remarks/>
+    Off,
+    
+    /// <remarks/>
+    Sin,
+    
+    /// <remarks/>
+    Saw,
+    
+    /// <remarks/>
+    Pulse,
+    
+    /// <remarks/>
+    Random,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum InstrumentPlayerEnvelopeLoopMode {
+    
+    /// <remarks/>
+    Off,
+    
+    /// <remarks/>
+    Forward,
+    
+    /// <remarks/>
+    Backward,
+    
+    /// <remarks/>
+    PingPong,
+}

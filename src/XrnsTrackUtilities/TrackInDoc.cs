@@ -519,3 +519,67 @@ public partial class SequencerTrack {
         }
     }
 }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum SequencerGroupTrackState {
+    
+    /// <remarks/>
+    Active,
+    
+    /// <remarks/>
+    Off,
+    
+    /// <remarks/>
+    Mute,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum SequencerGroupTrackNoteColumnState {
+    
+    /// <remarks/>
+    Active,
+    
+    /// <remarks/>
+    Off,
+    
+    /// <remarks/>
+    Mute,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum SequencerTrackState {
+    
+    /// <remarks/>
+    Active,
+    
+    /// <remarks/>
+    Off,
+    
+    /// <remarks/>
+    Mute,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum SequencerTrackNoteColumnState {
+    
+    /// <remarks/>
+    Active,
+    
+    /// <remarks/>
+    Off,
+    
+    /// <remarks/>
+    Mute,
+}

@@ -1416,3 +1416,117 @@ public partial class CabinetSimulatorDevice {
         }
     }
 }
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum AudioPluginDevicePluginType {
+    
+    AU,
+    
+    VST,
+    
+    VST3,
+    
+    LADSPA,
+    
+    DSSI,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum AudioPluginDeviceParameterChunkType {
+    
+    Chunk,
+    
+    ParameterBag,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum AudioPluginDeviceParameterVisualization {
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Dont Show")]
+    DontShow,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Device only")]
+    Deviceonly,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Mixer and Device")]
+    MixerandDevice,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiMappingMappingMode {
+    
+    Controllers,
+    
+    Notes,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiMappingControllerMode {
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Absolute 7 bit")]
+    Absolute7bit,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Relative signed bit")]
+    Relativesignedbit,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Relative signed bit 2")]
+    Relativesignedbit2,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Relative bin offset")]
+    Relativebinoffset,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Relative two's comp")]
+    Relativetwoscomp,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiMappingNoteMode {
+    
+    Trigger,
+    
+    Gate,
+    
+    Value,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum FilterDeviceParameterVisualization {
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Dont Show")]
+    DontShow,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Device only")]
+    Deviceonly,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Mixer and Device")]
+    MixerandDevice,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum AudioScriptDeviceParameterVisualization {
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Dont Show")]
+    DontShow,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Device only")]
+    Deviceonly,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Mixer and Device")]
+    MixerandDevice,
+}

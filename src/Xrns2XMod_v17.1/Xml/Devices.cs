@@ -1557,3 +1557,77 @@ public partial class DistortionDevice {
 		}
 	}
 }
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum Eq5DeviceInputMode {
+	
+	L,
+	
+	R,
+	
+	[System.Xml.Serialization.XmlEnumAttribute("L-R")]
+	LR,
+	
+	[System.Xml.Serialization.XmlEnumAttribute("L+R")]
+	LR1,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum Eq5DeviceVisualizationMode {
+	
+	[System.Xml.Serialization.XmlEnumAttribute("Graph Only")]
+	GraphOnly,
+	
+	[System.Xml.Serialization.XmlEnumAttribute("Sliders Only")]
+	SlidersOnly,
+	
+	[System.Xml.Serialization.XmlEnumAttribute("Full Display")]
+	FullDisplay,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum Eq10DeviceInputMode {
+	
+	L,
+	
+	R,
+	
+	[System.Xml.Serialization.XmlEnumAttribute("L-R")]
+	LR,
+	
+	[System.Xml.Serialization.XmlEnumAttribute("L+R")]
+	LR1,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum Eq10DeviceVisualizationMode {
+	
+	[System.Xml.Serialization.XmlEnumAttribute("Graph Only")]
+	GraphOnly,
+	
+	[System.Xml.Serialization.XmlEnumAttribute("Sliders Only")]
+	SlidersOnly,
+	
+	[System.Xml.Serialization.XmlEnumAttribute("Full Display")]
+	FullDisplay,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum ExciterDeviceVisibleBand {
+	
+	Low,
+	
+	Mid,
+	
+	High,
+}

@@ -59,3 +59,18 @@ public class RepeaterDeviceDivisorParameter {
         }
     }
 }
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum RepeaterDeviceDivisorParameterVisualization {
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Dont Show")]
+    DontShow,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Device only")]
+    Deviceonly,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Mixer and Device")]
+    MixerandDevice,
+}

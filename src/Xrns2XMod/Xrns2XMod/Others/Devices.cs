@@ -1513,4 +1513,26 @@ namespace Talredor.Xrns.Model {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum RewireInDeviceChannelMode {
+        L,
+        R,
+        [System.Xml.Serialization.XmlEnumAttribute("L+R")]
+        LR,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum VolumeFilterDeviceParameterVisualization {
+        [System.Xml.Serialization.XmlEnumAttribute("Dont Show")]
+        DontShow,
+        [System.Xml.Serialization.XmlEnumAttribute("Device only")]
+        Deviceonly,
+        [System.Xml.Serialization.XmlEnumAttribute("Mixer and Device")]
+        MixerandDevice,
+    }
 }

@@ -1115,3 +1115,45 @@ public partial class LfoDevice {
         set => this.typeField1 = value;
     }
 }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum KeyTrackingDeviceDestScaling {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Fast")]
+    LogFast,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Log Slow")]
+    LogSlow,
+    
+    /// <remarks/>
+    Linear,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Slow")]
+    ExpSlow,
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Fast")]
+    ExpFast,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum KeyTrackingDeviceKeyTrackingMode {
+    
+    /// <remarks/>
+    Clamp,
+    
+    /// <remarks/>
+    Soft,
+    
+    /// <remarks/>
+    Octave,
+}

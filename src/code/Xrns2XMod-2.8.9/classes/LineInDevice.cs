@@ -181,3 +181,28 @@ public class LineInDevice {
         }
     }
 }
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum LineInDeviceInputChannelMode {
+
+    L,
+
+    R,
+
+    [System.Xml.Serialization.XmlEnumAttribute("L+R")]
+    LR,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum LineInDeviceInputLatencyMode {
+
+    [System.Xml.Serialization.XmlEnumAttribute("Live Recording Mode")]
+    LiveRecordingMode,
+
+    [System.Xml.Serialization.XmlEnumAttribute("MIDI Return Mode")]
+    MIDIReturnMode,
+}

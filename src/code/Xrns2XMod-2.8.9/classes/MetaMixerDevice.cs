@@ -254,3 +254,23 @@ public class MetaMixerDevice {
         }
     }
 }
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MetaMixerDeviceDestScaling {
+
+    [System.Xml.Serialization.XmlEnumAttribute("Log Fast")]
+    LogFast,
+
+    [System.Xml.Serialization.XmlEnumAttribute("Log Slow")]
+    LogSlow,
+
+    Linear,
+
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Slow")]
+    ExpSlow,
+
+    [System.Xml.Serialization.XmlEnumAttribute("Exp Fast")]
+    ExpFast,
+}

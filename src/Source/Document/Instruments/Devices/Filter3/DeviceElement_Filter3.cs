@@ -256,4 +256,28 @@ namespace Xrns2XMod
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum Filter3DeviceModel
+    {
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("24dB 4Pole")]
+        Item24dB4Pole,
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("24dB Moog")]
+        Item24dBMoog,
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Butterworth 4n")]
+        Butterworth4n,
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Butterworth 8n")]
+        Butterworth8n,
+    }
 }

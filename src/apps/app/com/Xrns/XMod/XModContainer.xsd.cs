@@ -1429,3 +1429,31 @@ public partial class MultitapDevice {
         }
     }
 }
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceFilterDeviceParameterVisualization {
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Dont Show")]
+    DontShow,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Device only")]
+    Deviceonly,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("Mixer and Device")]
+    MixerandDevice,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MixerEqDeviceInputMode {
+    
+    L,
+    
+    R,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("L+R")]
+    LR,
+}

@@ -2133,3 +2133,668 @@ public partial class MidiControlDevice {
 		}
 	}
 }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType0 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType1 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType2 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType3 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType4 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType5 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType6 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType7 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType8 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType9 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType10 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType11 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType12 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType13 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType14 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType15 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType16 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType17 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType18 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType19 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType20 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType21 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType22 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType23 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType24 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType25 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType26 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType27 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType28 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType29 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType30 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType31 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType32 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType33 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public enum MidiControlDeviceControllerType34 {
+	
+	/// <remarks/>
+	PB,
+	
+	/// <remarks/>
+	CP,
+	
+	/// <remarks/>
+	CC,
+	
+	/// <remarks/>
+	Prg,
+}
