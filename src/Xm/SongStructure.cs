@@ -1976,6 +1976,300 @@ namespace Xrns2XMod.SongStructures
 	/// <remarks/>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
 	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public partial class RecordManager
+	{
+		
+		private int linkedTrackIndexField;
+		
+		private string typeField;
+		
+		/// <remarks/>
+		public int LinkedTrackIndex
+		{
+			get
+			{
+				return this.linkedTrackIndexField;
+			}
+			set
+			{
+				this.linkedTrackIndexField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string type
+		{
+			get
+			{
+				return this.typeField;
+			}
+			set
+			{
+				this.typeField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public partial class MidiMapper
+	{
+		
+		private MidiActionMappings[] actionMappingsField;
+		
+		private string typeField;
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlArrayItemAttribute("ActionMapping", IsNullable=false)]
+		public MidiActionMappings[] ActionMappings
+		{
+			get
+			{
+				return this.actionMappingsField;
+			}
+			set
+			{
+				this.actionMappingsField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string type
+		{
+			get
+			{
+				return this.typeField;
+			}
+			set
+			{
+				this.typeField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public partial class MidiActionMappings
+	{
+		
+		private string actionField;
+		
+		private MidiMapping[] midiMappingsField;
+		
+		private string typeField;
+		
+		/// <remarks/>
+		public string Action
+		{
+			get
+			{
+				return this.actionField;
+			}
+			set
+			{
+				this.actionField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlArrayItemAttribute("MidiMapping", IsNullable=false)]
+		public MidiMapping[] MidiMappings
+		{
+			get
+			{
+				return this.midiMappingsField;
+			}
+			set
+			{
+				this.midiMappingsField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string type
+		{
+			get
+			{
+				return this.typeField;
+			}
+			set
+			{
+				this.typeField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public partial class OscMapper
+	{
+		
+		private string typeField;
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string type
+		{
+			get
+			{
+				return this.typeField;
+			}
+			set
+			{
+				this.typeField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	public partial class RenoiseSongTracks
+	{
+		
+		private SequencerTrack[] sequencerTrackField;
+		
+		private SequencerGroupTrack[] sequencerGroupTrackField;
+		
+		private SequencerMasterTrack[] sequencerMasterTrackField;
+		
+		private SequencerSendTrack[] sequencerSendTrackField;
+		
+		private string typeField;
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("SequencerTrack")]
+		public SequencerTrack[] SequencerTrack
+		{
+			get
+			{
+				return this.sequencerTrackField;
+			}
+			set
+			{
+				this.sequencerTrackField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("SequencerGroupTrack")]
+		public SequencerGroupTrack[] SequencerGroupTrack
+		{
+			get
+			{
+				return this.sequencerGroupTrackField;
+			}
+			set
+			{
+				this.sequencerGroupTrackField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("SequencerMasterTrack")]
+		public SequencerMasterTrack[] SequencerMasterTrack
+		{
+			get
+			{
+				return this.sequencerMasterTrackField;
+			}
+			set
+			{
+				this.sequencerMasterTrackField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("SequencerSendTrack")]
+		public SequencerSendTrack[] SequencerSendTrack
+		{
+			get
+			{
+				return this.sequencerSendTrackField;
+			}
+			set
+			{
+				this.sequencerSendTrackField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string type
+		{
+			get
+			{
+				return this.typeField;
+			}
+			set
+			{
+				this.typeField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	public partial class RenoiseSongInstruments
+	{
+		
+		private Instrument[] instrumentField;
+		
+		private string typeField;
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("Instrument")]
+		public Instrument[] Instrument
+		{
+			get
+			{
+				return this.instrumentField;
+			}
+			set
+			{
+				this.instrumentField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string type
+		{
+			get
+			{
+				return this.typeField;
+			}
+			set
+			{
+				this.typeField = value;
+			}
+		}
+	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 	public enum RenoiseSongLastSoloedOutMode
 	{

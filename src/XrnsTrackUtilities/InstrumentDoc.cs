@@ -7,6 +7,99 @@ using System.Xml.Serialization;
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class Instrument {
+    
+    private string nameField;
+    
+    private InstrumentMidiInputProperties midiInputPropertiesField;
+    
+    private InstrumentMidiOutputProperties midiOutputPropertiesField;
+    
+    private InstrumentPluginProperties pluginPropertiesField;
+    
+    private InstrumentSampleEnvelopes sampleEnvelopesField;
+    
+    private SampleSplitMap splitMapField;
+    
+    private string typeField;
+    
+    /// <remarks/>
+    public string Name {
+        get {
+            return this.nameField;
+        }
+        set {
+            this.nameField = value;
+        }
+    }
+    
+    /// <remarks/>
+    public InstrumentMidiInputProperties MidiInputProperties {
+        get {
+            return this.midiInputPropertiesField;
+        }
+        set {
+            this.midiInputPropertiesField = value;
+        }
+    }
+    
+    /// <remarks/>
+    public InstrumentMidiOutputProperties MidiOutputProperties {
+        get {
+            return this.midiOutputPropertiesField;
+        }
+        set {
+            this.midiOutputPropertiesField = value;
+        }
+    }
+    
+    /// <remarks/>
+    public InstrumentPluginProperties PluginProperties {
+        get {
+            return this.pluginPropertiesField;
+        }
+        set {
+            this.pluginPropertiesField = value;
+        }
+    }
+    
+    /// <remarks/>
+    public InstrumentSampleEnvelopes SampleEnvelopes {
+        get {
+            return this.sampleEnvelopesField;
+        }
+        set {
+            this.sampleEnvelopesField = value;
+        }
+    }
+    
+    /// <remarks/>
+    public SampleSplitMap SplitMap {
+        get {
+            return this.splitMapField;
+        }
+        set {
+            this.splitMapField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string type {
+        get {
+            return this.typeField;
+        }
+        set {
+            this.typeField = value;
+        }
+    }
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
 public partial class InstrumentMidiOutputProperties {
     
     private bool isActiveField;
