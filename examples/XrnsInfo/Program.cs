@@ -26,7 +26,7 @@ namespace XrnsInfo
             {
                 song = Read(serializer, args[0]);
             }
-            catch (InvalidOperationException e)
+            catch (Exception e) when (e is InvalidOperationException || e is InvalidDataException)
             {
                 Console.Error.WriteLine(e.Message + (e.InnerException == null ? "" : " " + e.InnerException.Message));
                 return 1;

@@ -43,5 +43,20 @@ namespace Xrns2XMod.Tests
             Assert.Equal(99F, song.GlobalSongData.BeatsPerMin);
             Assert.Equal(2, Assert.Single(song.PatternSequence.SequenceEntries.SequenceEntry).Pattern);
         }
+
+        [Fact]
+        public void TheExampleReportsADamagedArchiveAndExitsOne()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xrns");
+            File.WriteAllBytes(path, new byte[] { (byte)'P', (byte)'K', 3, 4, 20, 0, 0, 0 });
+            try
+            {
+                Assert.Equal(1, XrnsInfo.Program.Main(new[] { path }));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
