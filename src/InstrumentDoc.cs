@@ -124,7 +124,7 @@ public partial class InstrumentMidiOutputProperties {
     
     public InstrumentMidiOutputProperties() {
         this.isActiveField = false;
-        this.channelField = ((sbyte)(0));
+        this.channelField = 0;
         this.instrumentTypeField = InstrumentMidiOutputPropertiesInstrumentType.extMIDI;
         this.delayField = 0;
         this.programField = -1;
@@ -262,7 +262,7 @@ public partial class InstrumentMidiInputProperties {
     
     public InstrumentMidiInputProperties() {
         this.isActiveField = false;
-        this.channelField = ((sbyte)(-1));
+        this.channelField = -1;
         this.assignedTrackField = -1;
     }
     
@@ -440,7 +440,7 @@ public partial class InstrumentPluginProperties {
     private string typeField;
     
     public InstrumentPluginProperties() {
-        this.channelField = ((sbyte)(0));
+        this.channelField = 0;
         this.transposeField = 0;
         this.volumeField = 1F;
         this.autoSuspendField = true;

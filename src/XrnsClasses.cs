@@ -286,7 +286,7 @@ public partial class AudioPluginDeviceParameter {
     private string typeField;
     
     public AudioPluginDeviceParameter() {
-        this.valueField = ((float)(0F));
+        this.valueField = 0F;
         this.visualizationField = AudioPluginDeviceParameterVisualization.Deviceonly;
     }
     
@@ -390,8 +390,8 @@ public partial class MidiMapping {
         this.noteModeField = MidiMappingNoteMode.Value;
         this.channelField = -1;
         this.cCNumberOrNoteField = -1;
-        this.minField = ((float)(0F));
-        this.maxField = ((float)(1F));
+        this.minField = 0F;
+        this.maxField = 1F;
     }
     
     [System.ComponentModel.DefaultValueAttribute(MidiMappingMappingMode.Controllers)]
@@ -490,7 +490,7 @@ public partial class FilterDeviceParameter {
     private string typeField;
     
     public FilterDeviceParameter() {
-        this.valueField = ((float)(0F));
+        this.valueField = 0F;
         this.visualizationField = FilterDeviceParameterVisualization.MixerandDevice;
     }
     
@@ -769,7 +769,7 @@ public partial class AudioScriptDeviceParameter {
     private string typeField;
     
     public AudioScriptDeviceParameter() {
-        this.valueField = ((float)(0F));
+        this.valueField = 0F;
         this.visualizationField = AudioScriptDeviceParameterVisualization.Deviceonly;
         this.identifierField = "(N/A)";
     }
@@ -1116,16 +1116,16 @@ public partial class CabinetSimulatorDevice {
         this.selectedPresetIsModifiedField = false;
         this.isMaximizedField = true;
         this.stereoField = true;
-        this.frequency0Field = ((float)(100F));
-        this.frequency1Field = ((float)(1000F));
-        this.frequency2Field = ((float)(2000F));
-        this.frequency3Field = ((float)(4000F));
-        this.frequency4Field = ((float)(8000F));
-        this.bandWidth0Field = ((float)(1F));
-        this.bandWidth1Field = ((float)(2F));
-        this.bandWidth2Field = ((float)(2F));
-        this.bandWidth3Field = ((float)(2F));
-        this.bandWidth4Field = ((float)(1F));
+        this.frequency0Field = 100F;
+        this.frequency1Field = 1000F;
+        this.frequency2Field = 2000F;
+        this.frequency3Field = 4000F;
+        this.frequency4Field = 8000F;
+        this.bandWidth0Field = 1F;
+        this.bandWidth1Field = 2F;
+        this.bandWidth2Field = 2F;
+        this.bandWidth3Field = 2F;
+        this.bandWidth4Field = 1F;
         this.typeField = "CabinetSimulatorDevice";
     }
     

@@ -46,8 +46,8 @@ namespace Xrns2XMod.SongStructures
             this.selectedInstrumentIndexField = 0;
             this.selectedSampleIndexField = 0;
             this.selectedTrackIndexField = 0;
-            this.spectrumTrackDisplayAField = ((int)(-2));
-            this.spectrumTrackDisplayBField = ((int)(-1));
+            this.spectrumTrackDisplayAField = -2;
+            this.spectrumTrackDisplayBField = -1;
             this.LastSoloedOutMode = RenoiseSongLastSoloedOutMode.Active;
             this.doc_version = 37;
         }
