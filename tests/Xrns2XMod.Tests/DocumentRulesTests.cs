@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Xrns2XMod.Tests
 {
-    // The rules of reading that every job rests on.
+    // The rules of reading that the song model rests on.
     public class DocumentRulesTests
     {
         private static RenoiseSong Read(string xml)
